@@ -21,7 +21,7 @@ public class UILabel : Label
 
 	protected override CreateParams CreateParams { get { var cp = base.CreateParams; cp.Caption = ""; return cp; } }
 
-	public override string Text { get => text; set { text = value ?? ""; Invalidate(); OnTextChanged(EventArgs.Empty); } }
+	public override string Text { get => text; set { text = value ?? ""; OnTextChanged(EventArgs.Empty); } }
 }
 
 public class UISymbolButton : Button { }
