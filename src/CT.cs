@@ -20,6 +20,8 @@ public class CT
 
 	public string Interval { get; set; }
 
+	public string GetList { get; set; }
+
 	public string GetDetail { get; set; }
 
 	public string NextPage { get; set; }
@@ -41,6 +43,7 @@ public class CT
 		Password = "Password";
 		IsSaveOnlyHasPhone = "Save only listings with a phone";
 		Interval = "Interval";
+		GetList = "Get list";
 		GetDetail = "Get detail";
 		NextPage = "Next page";
 		Seconds = "seconds";

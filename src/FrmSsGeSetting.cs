@@ -134,7 +134,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = t.IsSaveOnlyHasPhone;
             LblInterval.Text = t.Interval;
 
-            LblIntervalList.Text = t.GetDetail;
+            LblIntervalList.Text = t.GetList;
             LblIntervalNextPage.Text = t.NextPage;
             LblIntervalDetail.Text = t.GetDetail;
 
