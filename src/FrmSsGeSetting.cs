@@ -13,7 +13,7 @@ namespace Obsalin
     public partial class FrmSsGeSetting : UIEditForm
     {
         private AppSession Session;
-        private bool SdhInit = false;
+        private bool IsInitialized = false;
 
         private System.ComponentModel.IContainer components = null;
         private UITabControl Tab1;
@@ -65,14 +65,14 @@ namespace Obsalin
         {
             Session.Cfg.PhoneFormat = PhoneFormat.Text;
 
-            if (SdhInit) SetFilterPhoneInitial();
+            if (IsInitialized) SetFilterPhoneInitial();
         }
 
         private void FrmZooplaCoUkSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
 
-            SdhInit = true;
+            IsInitialized = true;
 
             SetFilterPhoneInitial();
         }
@@ -90,7 +90,7 @@ namespace Obsalin
 
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
         {
-            if (SdhInit) SetFilterPhoneInitial();
+            if (IsInitialized) SetFilterPhoneInitial();
         }
 
 
