@@ -55,7 +55,7 @@ namespace Obsalin
             ClientSize = new Size(460, 360);
             Name = "FrmSsGeSetting";
 
-            Load += FrmZooplaCoUkSetting_Load;
+            Load += FrmSsGeSetting_Load;
             PhoneFormat.SelectedIndexChanged += PhoneFormat_SelectedIndexChanged;
             FilterPhoneInitial.TextChanged += FilterPhoneInitial_TextChanged;
             IsSaveOnlyHasPhone.CheckedChanged += IsSaveOnlyHasPhone_CheckedChanged;

@@ -68,7 +68,7 @@ namespace Obsalin
             if (IsInitialized) SetFilterPhoneInitial();
         }
 
-        private void FrmZooplaCoUkSetting_Load(object sender, EventArgs e)
+        private void FrmSsGeSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
 
