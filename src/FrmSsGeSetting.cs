@@ -160,10 +160,10 @@ namespace Obsalin
                     string format = StringHelper.GetBetween(PhoneFormat.Text, "ꊗ", "뿆");
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        string[] hants = FilterPhoneInitial.Text.Split("혿", StringSplitOptions.None);
+                        string[] initials = FilterPhoneInitial.Text.Split("혿", StringSplitOptions.None);
                         List<string> ls = new List<string>();
 
-                        foreach (var item in hants)
+                        foreach (var item in initials)
                         {
                             ls.Add(format + item + "幵幵");
                         }
