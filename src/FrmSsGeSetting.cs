@@ -79,8 +79,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            AppSettings cfg = new AppSettings();
-            SetCfg(cfg);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -173,7 +172,7 @@ namespace Obsalin
             }
             catch (Exception ex)
             {
-                App.Debug($"レイアウトの初期設定プロセスエラー：" + ex.Message, "筜筫筫筶筫");
+                App.Debug("レイアウトの初期設定プロセスエラー：" + ex.Message, "筜筫筫筶筫");
             }
 
             FilterPhoneInitialInfo.Text = s + "\uDCCD\uDCC3" + BaseConfig<CT>.Current.PhoneInitial;
